@@ -1,0 +1,7 @@
+namespace NationalInstruments.SignalExpress.Plugins
+{
+    public class mxwTask
+    {
+        public mxwPropertyGrid Grid = new mxwPropertyGrid();
+    }
+}

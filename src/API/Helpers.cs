@@ -30,7 +30,7 @@ namespace NationalInstruments.SignalExpress.API
                 Plugins.mxwPropertyGrid grid = Plugins.mxwPropertyGrid.GetPropertyGrid(t);
                 if(grid != null)
                 {
-                    objects = (object[])grid.SelectedObjects;
+                    objects = grid.SelectedObjects;
                     owner = grid.CurrentOwner;
                 }
                 else
